@@ -1,0 +1,6 @@
+namespace SERP.ContentService.Entities
+{
+	public class ArticleEntity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SERP.ContentService.Crawler
+{
+	public class CrawlUrl
+	{
+	}
+}

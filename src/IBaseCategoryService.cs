@@ -1,0 +1,6 @@
+namespace SERP.BaseCategory.Business
+{
+	public interface IBaseCategoryService
+	{
+	}
+}
